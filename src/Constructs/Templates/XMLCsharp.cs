@@ -1,0 +1,9 @@
+namespace MetaDPTCompiler.Source.Constructs.Templates
+{
+    sealed class XMLCsharp : Template
+    {
+        internal XMLCsharp(string className) : base(className)
+        {
+        }
+    }
+}
