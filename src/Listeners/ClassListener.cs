@@ -20,8 +20,8 @@ namespace MetaDPTCompiler.Source.Listeners
         /// </summary>
         internal static Stack<Modifiable> Constructs { get; private set; }
         /// <summary>
-        /// Text appended here is written after each method's closing brace and is never cleared in
-        /// this listener, so it is written again after every later method.
+        /// Text appended here is written after the closing brace of the method that filled it, then
+        /// cleared.
         /// </summary>
         internal static StringBuilder AfterMethodCache { get; private set; }
         internal static int IndentCount = 0;
@@ -78,7 +78,10 @@ namespace MetaDPTCompiler.Source.Listeners
             if (!method.IsAbstract)
                 EntryListener.Writer.CloseBlock();
             if (AfterMethodCache.Length > 0)
+            {
                 EntryListener.Writer.WriteCopied(AfterMethodCache.ToString());
+                AfterMethodCache.Clear();
+            }
 
             // A facade noted inside the body is written once after the method, then cleared so the
             // next method does not repeat it.
@@ -357,9 +360,7 @@ namespace MetaDPTCompiler.Source.Listeners
 
         public override void ExitStatic_init([NotNull] MetaDPTParser.Static_initContext context)
         {
-            // This increments where the other exits decrement, so the indent does not go back
-            // after a static initializer.
-            IndentCount++;
+            IndentCount--;
             EntryListener.Writer.CloseBlock();
         }
     }

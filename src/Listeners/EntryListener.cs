@@ -44,6 +44,7 @@ namespace MetaDPTCompiler.Source.Listeners
             FlyweightDP = new Flyweight();
             ChainDP = new ChainOfResposibility();
             MediatorDP = new Mediator();
+            Strategy.IsIfaceCreated = false;
         }
 
         public override void ExitEntry([NotNull] MetaDPTParser.EntryContext context) => Writer.CloseFile();

@@ -275,6 +275,15 @@ namespace MetaDPTCompiler.Source.Listeners
         public override void ExitExplicit_catch_cl([NotNull] MetaDPTParser.Explicit_catch_clContext context)
             => ExitBlockStatement();
 
+        public override void EnterFinally_clause([NotNull] MetaDPTParser.Finally_clauseContext context)
+        {
+            EntryListener.Writer.WriteFinally();
+            ClassListener.IndentCount++;
+        }
+
+        public override void ExitFinally_clause([NotNull] MetaDPTParser.Finally_clauseContext context)
+            => ExitBlockStatement();
+
         public override void EnterGeneral_catch_cl([NotNull] MetaDPTParser.General_catch_clContext context)
         {
             EntryListener.Writer.WriteGeneralCatch();

@@ -5,6 +5,8 @@ using System;
 using MetaDPTCompiler.Source.Constructs;
 using MetaDPTCompiler.Source.Constructs.Modifiable;
 using MetaDPTCompiler.Source.Listeners;
+using Enum = MetaDPTCompiler.Source.Constructs.Modifiable.Enum;
+using Modifiable = MetaDPTCompiler.Source.Constructs.Modifiable;
 
 namespace MetaDPTCompiler.Source.Writers
 {
@@ -130,6 +132,8 @@ namespace MetaDPTCompiler.Source.Writers
 
         internal sealed override void WriteModifiable(Interface @interface)
         {
+            foreach (var item in @interface.Consts)
+                WriteLine(Indent + "const " + item.Type + " " + item.Name + item.Init + ";");
             if (@interface.Methods.Count == 0) return;
             StringBuilder builder = GetNewStringBuilder();
 

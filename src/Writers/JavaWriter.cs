@@ -113,7 +113,10 @@ namespace MetaDPTCompiler.Source.Writers
             if (@interface.AccessibilityModifiers.Count > 0)
                 builder.Append(string.Join(" ", @interface.AccessibilityModifiers) + " ");
             builder.Append("interface " + @interface.Name + " ");
+            int bases = builder.Length;
             FillBuilderWithBasesAndGenerics(builder, @interface);
+            // A Java interface extends its bases.
+            builder.Replace("implements ", "extends ", bases, builder.Length - bases);
             builder.Append(OpenBrace);
             WriteLine(builder.ToString());
         }
@@ -124,6 +127,8 @@ namespace MetaDPTCompiler.Source.Writers
         /// </summary>
         internal sealed override void WriteModifiable(Interface @interface)
         {
+            foreach (var item in @interface.Consts)
+                WriteLine(Indent + "static final " + item.Type + " " + item.Name + item.Init + ";");
             if (@interface.Methods.Count == 0) return;
             StringBuilder builder = GetNewStringBuilder();
             int length = builder.Length;

@@ -11,8 +11,8 @@ namespace MetaDPTCompiler.Source.Constructs.DesignPatterns
 		}
 		
 		/// <summary>
-		/// Static, so the flag is shared by every Strategy for the whole run and is never reset
-		/// here.
+		/// Static, so the flag is shared by every Strategy of one file; EntryListener.ResetStatics
+		/// clears it for the next.
 		/// </summary>
 		internal static bool IsIfaceCreated = false;
 	}

@@ -9,11 +9,7 @@ namespace MetaDPTCompiler.Source.Constructs.Modifiable
         internal HashSet<string> Ifaces {
             get => ifaceConstraints.Value;
         }
-        /// <summary>
-        /// Reading Ifaces creates the set, so merely reading it makes IsEmpty false even if no
-        /// interface is added.
-        /// </summary>
-        internal bool IsEmpty() => Class == null && !ifaceConstraints.IsValueCreated;
+        internal bool IsEmpty() => Class == null && Ifaces.Count == 0;
 
         private Lazy<HashSet<string>> ifaceConstraints = new Lazy<HashSet<string>>();
     }

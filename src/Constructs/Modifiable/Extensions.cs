@@ -25,7 +25,7 @@ namespace MetaDPTCompiler.Source.Constructs.Modifiable
 
         /// <summary>
         /// A token in this list, or a token just before one, gets a trailing space unless the next
-        /// token is a dot.
+        /// token is a dot; so does a word token (identifier, keyword, literal) before another.
         /// </summary>
         private static readonly List<string> SpacedTerminals = new List<string>
         {
@@ -99,7 +99,7 @@ namespace MetaDPTCompiler.Source.Constructs.Modifiable
             {
                 var cur = tokens[i];
                 var next = tokens[i + 1];
-                if ((SpacedTerminals.Contains(cur) || SpacedTerminals.Contains(next)) && next != ".")
+                if ((SpacedTerminals.Contains(cur) || SpacedTerminals.Contains(next) || (IsWord(cur) && IsWord(next))) && next != ".")
                     sb.Append(cur + " ");
                 else
                     sb.Append(cur);
@@ -108,6 +108,8 @@ namespace MetaDPTCompiler.Source.Constructs.Modifiable
 
             return sb.ToString();
         }
+
+        private static bool IsWord(string token) => char.IsLetterOrDigit(token[0]) || "_@$\"'".Contains(token[0]);
 
         private static void FillBuilderWithContextLeaves(ParserRuleContext ctx, List<string> tokens)
         {
