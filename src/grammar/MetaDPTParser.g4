@@ -88,7 +88,8 @@ lambda_fnc_signature : OPEN_PARENS typed_argument_list? CLOSE_PARENS
                      | Identifier
                      ;
 identifier_list : Identifier (COMMA Identifier)* ;
-lambda_fnc_body : expression | block ;
+// A block body is left out: the statement listener would write its statements into the method.
+lambda_fnc_body : expression ;
 
 // Statements
 statement : dp_statement | local_decl SEMICOLON | embedded_statement ;

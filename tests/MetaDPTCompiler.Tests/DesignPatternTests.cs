@@ -225,6 +225,9 @@ public product class MacWindow extends Window { }";
                 Assert.ThrowsAny<Exception>(() => Cs("public class Sorter { public static strategy void Sort() { } }")).Message);
             Assert.Equal("Product class has to derive from something",
                 Assert.ThrowsAny<Exception>(() => Cs("public product class WinButton { }")).Message);
+            // A creation block needs a product before it, and a method holds one of the two.
+            Assert.ThrowsAny<Exception>(() => Cs("class Garage { void Build() { creation { } } }"));
+            Assert.ThrowsAny<Exception>(() => Java("class Garage { void Build() { product Car car; facade Wash() { } } }"));
         }
     }
 }

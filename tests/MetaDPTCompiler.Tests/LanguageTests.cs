@@ -66,6 +66,33 @@ namespace Shop
         }
 
         [Fact]
+        public void ExpressionsAreWrittenBackWithTheirSpacing()
+        {
+            var run = new Pipeline("csharp", @"namespace demo { class E { void M(object o) {
+    var a = (int)o + 3 * (2 - 1) % 4 << 1;
+    var b = a > 2 && a <= 9 || !(a == 3) ? a : -a;
+    var d = new Person { Name = ""x"", Age = a & 1 | a ^ 2 };
+    var e = new List<List<int>> { new List<int>(), null };
+    var f = new { Name = ""y"", d.Age };
+    var g = new int[] { 1, 2 };
+    Func<int, int> sq = x => x * x;
+    var i = o is string ? o as string : typeof(List<>).Name;
+    a >>= g[0] >> 1;
+    list.Where((x, y) => x > y).ToList();
+} } }");
+            Assert.Contains("void M(object o) { var a = ( int )o + 3 * (2 - 1) % 4 << 1;"
+                + " var b = a > 2 && a <= 9 || !(a == 3) ? a : - a;"
+                + " var d = new Person{Name = \"x\",Age = a & 1 | a ^ 2};"
+                + " var e = new List < List < int >> {new List < int > (), null };"
+                + " var f = new{Name = \"y\",d.Age};"
+                + " var g = new int []{1,2};"
+                + " Func < int , int > sq = x => x * x;"
+                + " var i = o is string ? o as string : typeof (List < > ).Name;"
+                + " a >>= g[0] >> 1;"
+                + " list.Where((x,y) => x > y).ToList(); }", run.Flat());
+        }
+
+        [Fact]
         public void JavaTargetWritesEveryConstruct()
         {
             var run = new Pipeline("java", @"

@@ -25,7 +25,8 @@ namespace MetaDPTCompiler.Source.Constructs.Modifiable
 
         /// <summary>
         /// A token in this list, or a token just before one, gets a trailing space unless the next
-        /// token is a dot; so does a word token (identifier, keyword, literal) before another.
+        /// token is a dot or a '>' follows a '>' (a shift, or generics closing); so does a word token
+        /// (identifier, keyword, literal) before another.
         /// </summary>
         private static readonly List<string> SpacedTerminals = new List<string>
         {
@@ -99,7 +100,7 @@ namespace MetaDPTCompiler.Source.Constructs.Modifiable
             {
                 var cur = tokens[i];
                 var next = tokens[i + 1];
-                if ((SpacedTerminals.Contains(cur) || SpacedTerminals.Contains(next) || (IsWord(cur) && IsWord(next))) && next != ".")
+                if ((SpacedTerminals.Contains(cur) || SpacedTerminals.Contains(next) || (IsWord(cur) && IsWord(next))) && next != "." && !(cur == ">" && next.StartsWith(">")))
                     sb.Append(cur + " ");
                 else
                     sb.Append(cur);
