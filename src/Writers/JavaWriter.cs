@@ -101,8 +101,9 @@ namespace MetaDPTCompiler.Source.Writers
             {
                 if (modifiable.ClassConstraint.Class != null)
                     builder.Append("extends " + modifiable.ClassConstraint.Class + " ");
+                // An interface extends its bases; a class implements them.
                 if (modifiable.ClassConstraint.Ifaces.Count > 0)
-                    builder.Append("implements " + string.Join(", ", modifiable.ClassConstraint.Ifaces));
+                    builder.Append((modifiable is Interface ? "extends " : "implements ") + string.Join(", ", modifiable.ClassConstraint.Ifaces));
             }
         }
 
@@ -113,10 +114,7 @@ namespace MetaDPTCompiler.Source.Writers
             if (@interface.AccessibilityModifiers.Count > 0)
                 builder.Append(string.Join(" ", @interface.AccessibilityModifiers) + " ");
             builder.Append("interface " + @interface.Name + " ");
-            int bases = builder.Length;
             FillBuilderWithBasesAndGenerics(builder, @interface);
-            // A Java interface extends its bases.
-            builder.Replace("implements ", "extends ", bases, builder.Length - bases);
             builder.Append(OpenBrace);
             WriteLine(builder.ToString());
         }
