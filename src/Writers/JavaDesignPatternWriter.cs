@@ -92,12 +92,13 @@ namespace MetaDPTCompiler.Source.Writers
         }
 
         /// <summary>
-        /// Backing field private, accessors public; only the setter takes x, so only it may end
-        /// without a trailing indent.
+        /// Accessors public; the backing field is private behind a public member, and otherwise
+        /// keeps access[0], so that subclasses (the concrete builder) can assign it. Only the
+        /// setter takes x, so only it may end without a trailing indent.
         /// </summary>
         protected override string GenerateGetterAndSetter(Field field, string indent, bool x, params string[] access)
         {
-            return GenerateField(field, indent, false, new[] { "private " })
+            return GenerateField(field, indent, false, new[] { access[0] == "public " ? "private " : access[0] })
                 + GenerateGetter(field, indent, false, new[] { "public " })
                 + GenerateSetter(field, indent, x, new[] { "public " });
         }

@@ -48,9 +48,6 @@ namespace MetaDPTCompiler.Source.Writers
         internal sealed override void WriteModifiableHeader(Class @class)
         {
             var builder = GetNewStringBuilder();
-            // "abstract" is removed from the class's own modifier list, so this call changes the
-            // model and not just the output.
-            @class.AccessibilityModifiers.Remove("abstract");
             if (@class.AccessibilityModifiers.Count > 0)
                 builder.Append(string.Join(" ", @class.AccessibilityModifiers) + " ");
 

@@ -330,10 +330,11 @@ namespace MetaDPTCompiler.Source.Writers {
           Name = builder.ClassTarget.Name + "Instance",
           Type = builder.ClassTarget.Name
         }, builder.Indent, false, "protected ", "protected ", "protected "));
-        // Required fields live in the abstract builder as protected members. Optional fields live
-        // only in the concrete builder, each with a chaining setter.
+        // Required fields live in the abstract builder. Optional fields live only in the concrete
+        // builder, each with a chaining setter. Both are Internal, so the class's builder
+        // constructor can read them.
         foreach (var item in builder.RequiredFields) {
-          sb.Append(GenerateField(item, builder.Indent, false, "protected "));
+          sb.Append(GenerateField(item, builder.Indent, false, Internal));
         }
         sb.Append(builder.NlIndent)
           .Append(Internal + "abstract void " + FieldStyle("Build") + "();" + builder.NlIndent)
@@ -361,7 +362,7 @@ namespace MetaDPTCompiler.Source.Writers {
         builder.IndentCount++;
         sb.Append(builder.NlIndent);
         foreach (var item in builder.OptionalFields) {
-          sb.Append(GenerateField(item, builder.Indent, false, "private "));
+          sb.Append(GenerateField(item, builder.Indent, false, Internal));
         }
         sb.Append(builder.NlIndent);
         foreach (var item in builder.OptionalFields) {

@@ -32,10 +32,16 @@ namespace MetaDPTCompiler.Tests
         {
             var run = Cs("public builder class Car { builder-req private int Wheels; builder-opt private string Color; }");
             Assert.Contains("public Car(CarBuilder builder) { Wheels = builder.Wheels; Color = builder.Color; }", run.Flat());
-            Assert.Contains("public abstract class AbstractCarBuilder { protected Car CarInstance { get; set; } protected int Wheels;", run.Flat("AbstractCarBuilder"));
-            Assert.Contains("internal CarBuilder SetColor(string value) { Color = value; return this; } internal override void Build() => CarInstance = new Car(this);", run.Flat("CarBuilder"));
+            Assert.Contains("public abstract class AbstractCarBuilder { protected Car CarInstance { get; set; } internal int Wheels;", run.Flat("AbstractCarBuilder"));
+            Assert.Contains("{ internal string Color; internal CarBuilder SetColor(string value) { Color = value; return this; } internal override void Build() => CarInstance = new Car(this);", run.Flat("CarBuilder"));
             Assert.Contains("public AbstractCarDirector(CarBuilder builder) => CarBuilder = builder;", run.Flat("AbstractCarDirector"));
             Assert.Contains("public class CarDirector : AbstractCarDirector { public CarDirector(CarBuilder builder) : base(builder) { }", run.Flat("CarDirector"));
+            // The class reads the builder's fields and the concrete builder sets the instance.
+            var java = Java("public builder class Car { builder-req private int wheels; builder-opt private String color; }");
+            Assert.Contains("public Car(CarBuilder builder) { wheels = builder.wheels; color = builder.color; }", java.Flat());
+            Assert.Contains("public abstract class AbstractCarBuilder { protected Car carInstance; public Car getCarInstance() { return carInstance; }", java.Flat("AbstractCarBuilder"));
+            Assert.Contains("public void setCarInstance(Car value) { carInstance = value; } int wheels;", java.Flat("AbstractCarBuilder"));
+            Assert.Contains("{ String color; CarBuilder setcolor(String value) { color = value; return this; } @Override void build() { carInstance = new Car(this); } }", java.Flat("CarBuilder"));
         }
 
         [Fact]
@@ -59,7 +65,7 @@ public product class MacWindow extends Window { }";
         public void PrototypeWritesCloneMethodsAndFactory()
         {
             var run = Java("public aprotype abstract class Shape { }\npublic prototype class Circle extends Shape { }");
-            Assert.Contains("public class Shape { public abstract Shape clone(); }", run.Flat());
+            Assert.Contains("public abstract class Shape { public abstract Shape clone(); }", run.Flat());
             Assert.Contains("public class Circle extends Shape { @Override public Shape clone() { // create a copy here and return it return null; } }", run.Flat());
             Assert.Contains("private Shape circle = new Circle(); public Shape createShape() { if (...) return circle.clone(); }", run.Flat("ShapePrototypeFactory"));
         }
@@ -190,7 +196,7 @@ public product class MacWindow extends Window { }";
         {
             const string source = "public template abstract class Game { public hook void Start() { } public primitive void Play(); }";
             Assert.Contains("protected virtual void Start() { } protected abstract void Play(); public void Template() { Start(); Play(); } }", Cs(source).Flat());
-            Assert.Contains("protected void Start() { } protected abstract void Play(); public void Template() { Start(); Play(); } }", Java(source).Flat());
+            Assert.Contains("public abstract class Game { protected void Start() { } protected abstract void Play(); public void Template() { Start(); Play(); } }", Java(source).Flat());
         }
 
         [Fact]

@@ -126,7 +126,7 @@ namespace shop
             string text = run.Flat();
             Assert.StartsWith("package shop; import java.util.List; import static java.lang.Math.max; public interface Priced <T>extends Comparable<T>{ static final int SCALE=100; <U>U convert(T value); }", text);
             Assert.Contains("public enum Size implements Serializable { SMALL, LARGE }", text);
-            Assert.Contains("public class Item <T extends Base & Comparable>extends Base<T> implements Priced<T>, AutoCloseable{", text);
+            Assert.Contains("public abstract class Item <T extends Base & Comparable>extends Base<T> implements Priced<T>, AutoCloseable{", text);
             // The static initializer closes at the indent it opened, and so does what follows it.
             Assert.Contains("\n\tstatic {\n\t\tcount = max(1,2);\n\t}\n\tpublic Item(String name) {\n\t\tsuper(name);\n\t\tthis.name = name;\n\t}\n", run.Read());
             Assert.Contains("public synchronized void run(List<String> values) { String s = new String(\"a\");"
