@@ -140,6 +140,11 @@ namespace MetaDPTCompiler.Source.Listeners
         {
             IndentCount--;
             EntryListener.Writer.CloseBlock();
+            if (StatementListener.lastFacade != null)
+            {
+                EntryListener.Writer.WriteFacadeMethod();
+                StatementListener.lastFacade = null;
+            }
         }
 
         public override void ExitClass_modifier([NotNull] MetaDPTParser.Class_modifierContext context) => Constructs.Peek().AccessibilityModifiers.Add(context.GetText());

@@ -45,6 +45,7 @@ namespace MetaDPTCompiler.Source.Listeners
             ChainDP = new ChainOfResposibility();
             MediatorDP = new Mediator();
             Strategy.IsIfaceCreated = false;
+            StatementListener.lastFacade = null;
         }
 
         public override void ExitEntry([NotNull] MetaDPTParser.EntryContext context) => Writer.CloseFile();

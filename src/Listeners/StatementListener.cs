@@ -19,8 +19,8 @@ namespace MetaDPTCompiler.Source.Listeners
         FactoryMethod lastFactoryMethod = null;
 
         /// <summary>
-        /// Static, so it outlives this listener instance and is never reset here; a second facade
-        /// statement anywhere hits the throw below.
+        /// Static, so ClassListener can write the facade after the method or constructor that holds
+        /// it and then clear it; EntryListener.ResetStatics clears it for the next file.
         /// </summary>
         internal static Facade lastFacade = null;
 

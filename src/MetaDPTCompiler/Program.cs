@@ -13,13 +13,15 @@ namespace MetaDPTCompiler
             System.Console.WriteLine("Welcome to MetaDPTCompiler...");
             System.Console.WriteLine("Type in the file path or type 'end' to leave.");
 
-            // The loop reads one path per turn and stops only on the exact text "end"; the prompt
-            // is printed again after every file, whether it succeeded or failed.
-            for (string file; (file = System.Console.ReadLine()) != "end"; System.Console.WriteLine("Type in the file path or type 'end' to leave."))
+            // The loop reads one path per turn and stops on the exact text "end" or at the end of the
+            // input; the prompt is printed again after every file, whether it succeeded or failed.
+            for (string file; (file = System.Console.ReadLine()) != null && file != "end"; System.Console.WriteLine("Type in the file path or type 'end' to leave."))
                 try
                 {
-                    // create a stream that reads from the file path typed in by the user
-                    AntlrInputStream inputStream = new AntlrInputStream(new StreamReader(file));
+                    // create a stream that reads from the file path typed in by the user; the file is
+                    // closed when this turn ends
+                    using StreamReader reader = new StreamReader(file);
+                    AntlrInputStream inputStream = new AntlrInputStream(reader);
                     // create a lexer that feeds off of input CharStream
                     MetaDPTLexer lexer = new MetaDPTLexer(inputStream);
                     // create a buffer of tokens pulled from the lexer
@@ -52,9 +54,10 @@ namespace MetaDPTCompiler
                 catch (System.Exception) { System.Console.WriteLine(@"Not following language guidelines, user input resulted in an error."); }
 
             // Waits for a key so the console window does not close before the last message can be
-            // read.
+            // read; piped input has no keys to read.
             System.Console.WriteLine(@"Press any key to end...");
-            System.Console.ReadKey();
+            if (!System.Console.IsInputRedirected)
+                System.Console.ReadKey();
         }
     }
 }

@@ -61,13 +61,10 @@ namespace MetaDPTCompiler.Source.Writers
         }
         protected override string GenerateGetterAndSetter(Field field, string indent, bool x, params string[] access)
         {
-            // Accessor modifiers are dropped only when all three match; otherwise each one is kept
-            // as given.
-            if (access[0] == access[1] && access[0] == access[2])
-            {
-                access[1] = "";
-                access[2] = "";
-            }
+            // An accessor modifier equal to the property's is dropped, because C# rejects it; a
+            // different one is kept as given.
+            if (access[0] == access[1]) access[1] = "";
+            if (access[0] == access[2]) access[2] = "";
             return access[0] + field.Type + " " + FieldStyle(field.Name) + " { " + access[1] + "get; " + access[2] + "set; }" +
                 System.Environment.NewLine + (x ? "" : indent);
         }

@@ -453,19 +453,20 @@ namespace MetaDPTCompiler.Source.Writers {
         builder.IndentCount++;
         sb.Append("." + FieldStyle("Set") + item.Name + "(...)" + builder.NlIndent);
       }
-        // Lists at most three optional setters in the commented example. It reads
-        // OptionalFields[i] before any count check, so this loop needs at least one optional
-        // field, and two if there are more than one.
+        // Lists at most three optional setters in the commented example. With no optional field,
+        // the chain of required setters ends at once.
         for (int i = 0; i < 3; i++) {
         builder.IndentCount++;
-        var item = builder.OptionalFields[i];
+        var item = builder.OptionalFields.ElementAtOrDefault(i);
         // Stops at the third setter or at the last optional field, whichever comes first. Only
         // that call ends with a semicolon and is followed by the return line.
-        if (i == 2 || i + 1 == builder.OptionalFields.Count) {
+        if (i == 2 || i + 1 >= builder.OptionalFields.Count) {
           // Fixed indent levels are set here instead of the running count, which was raised once
           // per required field and once per loop pass.
           builder.IndentCount = 2;
-          sb.Append("." + FieldStyle("Set") + item.Name + "(...);" + builder.NlIndent);
+          if (item == null) sb.Length = sb.ToString().TrimEnd().Length;
+          else sb.Append("." + FieldStyle("Set") + item.Name + "(...)");
+          sb.Append(";" + builder.NlIndent);
           // The return line is indented one level deeper than the main class nesting of the target
           // language, so it sits inside the example method body.
           builder.IndentCount = 1 + MainClassDepth;

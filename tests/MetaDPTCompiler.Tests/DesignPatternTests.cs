@@ -42,6 +42,8 @@ namespace MetaDPTCompiler.Tests
             Assert.Contains("public abstract class AbstractCarBuilder { protected Car carInstance; public Car getCarInstance() { return carInstance; }", java.Flat("AbstractCarBuilder"));
             Assert.Contains("public void setCarInstance(Car value) { carInstance = value; } int wheels;", java.Flat("AbstractCarBuilder"));
             Assert.Contains("{ String color; CarBuilder setcolor(String value) { color = value; return this; } @Override void build() { carInstance = new Car(this); } }", java.Flat("CarBuilder"));
+            // With required fields alone, the director's example ends the chain of their setters.
+            Assert.Contains("BikeBuilder.SetWheels(...); return this; } */", Cs("public builder class Bike { builder-req private int Wheels; }").Flat("BikeDirector"));
         }
 
         [Fact]
@@ -130,6 +132,11 @@ public product class MacWindow extends Window { }";
         {
             var run = Java("public class Shop { public void Open(int hour) { facade Notify(int hour) { log(hour); } } public void Close() { } }");
             Assert.Contains("public void Open(int hour) { Notify(hour); } public void Notify(int hour) { log(hour); } public void Close() { } }", run.Flat());
+            // A facade in a constructor is written after it; a file refused inside a facade leaves
+            // none behind for the next file.
+            Assert.ThrowsAny<Exception>(() => Java("public class Shop { public void Open() { facade Wash() { product Car car; } } }"));
+            run = Java("public class Shop { public Shop() { facade Init() { log(0); } } public void Open(int hour) { facade Notify(int hour) { log(hour); } } }");
+            Assert.Contains("public Shop() { Init(); } public void Init() { log(0); } public void Open(int hour) { Notify(hour); } public void Notify(int hour) { log(hour); } }", run.Flat());
         }
 
         [Fact]

@@ -1,6 +1,7 @@
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Text;
 using System.Text.RegularExpressions;
 using Xunit;
 
@@ -25,9 +26,14 @@ namespace MetaDPTCompiler.Tests
                 foreach (var line in lines) process.StandardInput.WriteLine(line);
                 process.StandardInput.Close();
                 process.StandardError.ReadToEndAsync();
-                string output = process.StandardOutput.ReadToEnd();
-                process.WaitForExit(60000);
-                return output;
+                // A program that does not stop is cut off after a bounded output.
+                var output = new StringBuilder();
+                for (string line; output.Length < 10000 && (line = process.StandardOutput.ReadLine()) != null;)
+                    output.Append(line + "\n");
+                if (output.Length >= 10000) process.Kill();
+                process.WaitForExit();
+                Assert.Equal(0, process.ExitCode);
+                return output.ToString();
             }
         }
 
@@ -53,6 +59,8 @@ namespace MetaDPTCompiler.Tests
             Assert.EndsWith("Press any key to end...", output.TrimEnd());
             Assert.Contains("class A", File.ReadAllText(Path.Combine(folder, "a.mdpt.cs")));
             Assert.Contains("class B", File.ReadAllText(Path.Combine(folder, "b.mdpt.java")));
+            // The end of the input ends the loop as "end" does.
+            Assert.EndsWith("Operation was successful\nType in the file path or type 'end' to leave.\nPress any key to end...", Run(folder, "a.mdpt").TrimEnd());
         }
 
         [Fact]
