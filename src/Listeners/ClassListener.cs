@@ -163,7 +163,7 @@ namespace MetaDPTCompiler.Source.Listeners
             if (cachedClass.DesignPatternModifiers.Contains("interpreter"))
                 cachedClass.ClassConstraint.Ifaces.Add("Interpretable");
 
-            EntryListener.Writer.WriteModifiableHeader((Source.Constructs.Modifiable.Class)Constructs.Peek());
+            EntryListener.Writer.WriteModifiableHeader(cachedClass);
             IndentCount++;
 
             cachedClass.HandleTemplateModifiers();

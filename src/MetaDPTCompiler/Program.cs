@@ -44,7 +44,7 @@ namespace MetaDPTCompiler
                     ClassListener.ResetStatics();
 
                     // parse main rule defined in the g4 grammar file
-                    MetaDPTParser.EntryContext stc = parser.entry();
+                    parser.entry();
                     // Parsing drives code generation through the listeners, so reaching this line
                     // means the whole file was generated without throwing.
                     System.Console.WriteLine(@"Operation was successful");

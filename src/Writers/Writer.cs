@@ -929,7 +929,7 @@ namespace MetaDPTCompiler.Source.Writers {
     private void FillBuilderWithFieldMemento(StringBuilder builder, Field field) {
       // For a field named "count", the memento type is "CountMemento". An empty field name would
       // throw in Capitalize.
-      var @type = Capitalize(field.Name) + "Memento";
+      var type = Capitalize(field.Name) + "Memento";
       builder.Append(NlIndent + "public " + type + " " + FieldStyle("create") + type + "() " + OpenBrace);
       ClassListener.IndentCount++;
       builder.Append(NlIndent + type + " _new = new " + type + "();" + NlIndent)
@@ -1216,12 +1216,11 @@ namespace MetaDPTCompiler.Source.Writers {
 
       // The mediator class name joins all participant names in order, for example A and B give
       // "ABMediator".
-      var sb2 = new StringBuilder();
+      var nameBuilder = new StringBuilder();
       foreach (var item in mediator.MediatorClasses) {
-        sb2.Append(item.Name);
+        nameBuilder.Append(item.Name);
       }
-      var sb23 = sb2.Append("Mediator");
-      var name = sb23.ToString();
+      var name = nameBuilder.Append("Mediator").ToString();
       mediator.IndentCount = 0;
       using (StreamWriter writer = GetNewStreamWriter(name + Suffix)) {
         WriteDPNamespace(writer, mediator);

@@ -42,8 +42,7 @@ namespace MetaDPTCompiler.Source.Constructs.DesignPatterns
         /// </summary>
         internal void Sort()
         {
-            var classArr = Classes.Values;
-            foreach(var list in classArr)
+            foreach(var list in Classes.Values)
             {
                 list.Sort(
                     (x, y) => x.CompareTo(y)
