@@ -16,7 +16,7 @@ namespace MetaDPTCompiler.Source.Writers
         protected override string Internal => "internal ";
         protected override string Extends => ":";
         protected override string Implements => ":";
-        protected override string DPOpenBrace(string p) => p + "{";
+        protected override string DPOpenBrace(string nlIndent) => nlIndent + "{";
         protected override string Suffix => ".cs";
         protected override string IfacePrefix => "I";
 
@@ -24,7 +24,7 @@ namespace MetaDPTCompiler.Source.Writers
         /// C# adds "override" between the modifiers and the rest of the header, so the indent is
         /// not needed.
         /// </summary>
-        protected override string Override(string part1, string part2, string indent) => part1 + "override " + part2;
+        protected override string Override(string modifiers, string signature, string indent) => modifiers + "override " + signature;
         protected override string OneLinerFunc(string header, string statement, string indent, bool last, bool ret) => header + " => " + statement + ";" + System.Environment.NewLine;
         protected override string ReturnThis(string header, string statement, string indent, bool last)
         {
@@ -59,16 +59,16 @@ namespace MetaDPTCompiler.Source.Writers
             return access[0] + field.Type + " " + FieldStyle(field.Name) + " { " + access[1] + "set; }" +
                 (last ? "" : System.Environment.NewLine + (last ? "" : indent));
         }
-        protected override string GenerateGetterAndSetter(Field field, string indent, bool x, params string[] access)
+        protected override string GenerateGetterAndSetter(Field field, string indent, bool last, params string[] access)
         {
             // An accessor modifier equal to the property's is dropped, because C# rejects it; a
             // different one is kept as given.
             if (access[0] == access[1]) access[1] = "";
             if (access[0] == access[2]) access[2] = "";
             return access[0] + field.Type + " " + FieldStyle(field.Name) + " { " + access[1] + "get; " + access[2] + "set; }" +
-                System.Environment.NewLine + (x ? "" : indent);
+                System.Environment.NewLine + (last ? "" : indent);
         }
-        protected override string GenerateGetterAndSetterWithBody(Field field, string indent, string getBody, string setBody, bool f, int offset, params string[] access)
+        protected override string GenerateGetterAndSetterWithBody(Field field, string indent, string getBody, string setBody, bool withField, int offset, params string[] access)
         {
             StringBuilder builder = new StringBuilder();
             string nlIndent = System.Environment.NewLine + indent;
@@ -146,8 +146,8 @@ namespace MetaDPTCompiler.Source.Writers
         internal override int MainClassDepth => 1;
         protected override string Sealed => "sealed";
         protected override string BoolName => "bool";
-        protected override string DictionaryDecl(string name, string par1, string par2) => @"System.Collections.Generic.Dictionary<" + par1 + ", " + par2 + "> " + name + " = new System.Collections.Generic.Dictionary<" + par1 + ", " + par2 + ">();";
-        protected override string ListVarDecl(string access, string listName, string t) => access + " System.Collections.Generic.List<" + t + "> " + listName + " = new System.Collections.Generic.List<" + t + ">();";
+        protected override string DictionaryDecl(string name, string keyType, string valueType) => @"System.Collections.Generic.Dictionary<" + keyType + ", " + valueType + "> " + name + " = new System.Collections.Generic.Dictionary<" + keyType + ", " + valueType + ">();";
+        protected override string ListVarDecl(string access, string listName, string elementType) => access + " System.Collections.Generic.List<" + elementType + "> " + listName + " = new System.Collections.Generic.List<" + elementType + ">();";
         protected override string DictGetValCall(string dictName, string key, string varType, string varName) => dictName + @".TryGetValue(" + key + ", out " + varType + " " + varName + ");";
         protected override string DictPutValCall(string dictName, string key, string value) => dictName + ".Add(" + key + ", " + value + ");";
 

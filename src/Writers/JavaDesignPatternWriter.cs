@@ -29,7 +29,7 @@ namespace MetaDPTCompiler.Source.Writers
         /// <summary>
         /// The argument is ignored; Java always opens a block with a bare brace.
         /// </summary>
-        protected override string DPOpenBrace(string p)
+        protected override string DPOpenBrace(string nlIndent)
             => "{";
         protected override string Suffix => ".java";
         protected override string IfacePrefix => "";
@@ -37,8 +37,8 @@ namespace MetaDPTCompiler.Source.Writers
         /// <summary>
         /// The annotation goes on its own line, so the indent is repeated before the signature.
         /// </summary>
-        protected override string Override(string part1, string part2, string indent)
-            => "@Override" + Environment.NewLine + indent + part1 + part2;
+        protected override string Override(string modifiers, string signature, string indent)
+            => "@Override" + Environment.NewLine + indent + modifiers + signature;
         /// <summary>
         /// When last is false the trailing indent prepares the next member's line; when last is
         /// true the caller supplies what follows.
@@ -94,13 +94,13 @@ namespace MetaDPTCompiler.Source.Writers
         /// <summary>
         /// Accessors public; the backing field is private behind a public member, and otherwise
         /// keeps access[0], so that subclasses (the concrete builder) can assign it. Only the
-        /// setter takes x, so only it may end without a trailing indent.
+        /// setter takes last, so only it may end without a trailing indent.
         /// </summary>
-        protected override string GenerateGetterAndSetter(Field field, string indent, bool x, params string[] access)
+        protected override string GenerateGetterAndSetter(Field field, string indent, bool last, params string[] access)
         {
             return GenerateField(field, indent, false, new[] { access[0] == "public " ? "private " : access[0] })
                 + GenerateGetter(field, indent, false, new[] { "public " })
-                + GenerateSetter(field, indent, x, new[] { "public " });
+                + GenerateSetter(field, indent, last, new[] { "public " });
         }
 
         /// <summary>
@@ -108,13 +108,12 @@ namespace MetaDPTCompiler.Source.Writers
         /// and access[offset + 1] the setter's, so access needs offset + 2 entries when both bodies
         /// are given.
         /// </summary>
-        protected override string GenerateGetterAndSetterWithBody(Field field, string indent, string getBody, string setBody, bool f, int offset , params string[] access)
-        // si f==true, genera el field
+        protected override string GenerateGetterAndSetterWithBody(Field field, string indent, string getBody, string setBody, bool withField, int offset , params string[] access)
         {
             StringBuilder builder = new StringBuilder();
             string nlIndent = Environment.NewLine + indent;
             for (int i = 0; i < offset; i++) builder.Append(access[i]);
-            if (f) builder.Append(field.Type + " " + FieldStyle(field.Name) + ";" + nlIndent);
+            if (withField) builder.Append(field.Type + " " + FieldStyle(field.Name) + ";" + nlIndent);
             // Unlike GenerateGetter, the name is used as given, without Capitalize.
             if (getBody != null)
                 builder.Append(access[offset] + field.Type + " get" + field.Name + "() " + OpenBrace + nlIndent + "\t")
@@ -229,11 +228,11 @@ namespace MetaDPTCompiler.Source.Writers
         protected override string Sealed => "final";
         protected override string BoolName => "boolean";
 
-        protected override string ListVarDecl(string access, string listName, string t)
-            => access + " java.util.List<" + t + "> " + listName + " = new java.util.ArrayList<>();";
+        protected override string ListVarDecl(string access, string listName, string elementType)
+            => access + " java.util.List<" + elementType + "> " + listName + " = new java.util.ArrayList<>();";
 
-        protected override string DictionaryDecl(string name, string par1, string par2)
-            => "java.util.HashMap<" + par1 + ", " + par2 + "> " + name + " = new java.util.HashMap<>();";
+        protected override string DictionaryDecl(string name, string keyType, string valueType)
+            => "java.util.HashMap<" + keyType + ", " + valueType + "> " + name + " = new java.util.HashMap<>();";
 
         protected override string DictGetValCall(string dictName, string key, string varType, string varName)
             => varType + " " + varName + " = " + dictName + ".get(" + key + ");";

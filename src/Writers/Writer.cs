@@ -23,7 +23,7 @@ namespace MetaDPTCompiler.Source.Writers {
     protected abstract void WriteDPNamespaceEnd(StreamWriter writer);
     protected abstract string FieldStyle(string field);
     protected abstract string OpenBrace { get; }
-    protected abstract string DPOpenBrace(string p);
+    protected abstract string DPOpenBrace(string nlIndent);
     internal abstract void WriteProlog(Prolog prolog);
     /*--------------------------*/
     internal abstract void WriteEnding();
@@ -33,7 +33,7 @@ namespace MetaDPTCompiler.Source.Writers {
     internal abstract void WriteModifiableHeader(Enum @enum);
     internal abstract void WriteModifiableHeader(Method method);
     internal abstract void WriteConstructor(Method method);
-    internal abstract void WriteForeach(string type, string varName, string form);
+    internal abstract void WriteForeach(string type, string varName, string from);
     internal abstract void WriteAutoClosableHeader(string resource);
     internal abstract void WriteLock(string locked_obj);
     protected abstract void HandleHookTemplateMethod(Method method);
@@ -45,11 +45,11 @@ namespace MetaDPTCompiler.Source.Writers {
     protected abstract string Foreach(string var, string from, string statement, string nlIndent);
 
     protected abstract void FillBuilderWithIterator(StringBuilder builder, Field field);
-    protected abstract string DictionaryDecl(string name, string par1, string par2);
+    protected abstract string DictionaryDecl(string name, string keyType, string valueType);
     protected abstract string DictGetValCall(string dictName, string key, string varType, string varName);
     protected abstract string DictPutValCall(string dictName, string key, string value);
     protected abstract string BoolName { get; }
-    protected abstract string ListVarDecl(string access, string listName, string t);
+    protected abstract string ListVarDecl(string access, string listName, string elementType);
     protected abstract void FillBuilderWithBasesAndGenerics(StringBuilder builder, Constructs.Modifiable.Modifiable modifiable);
     private StringBuilder Cache = new StringBuilder();
 
@@ -293,8 +293,8 @@ namespace MetaDPTCompiler.Source.Writers {
     protected abstract string GenerateField(Field field, string indent, bool last, params string[] access);
     protected abstract string GenerateGetter(Field field, string indent, bool last, params string[] access);
     protected abstract string GenerateSetter(Field field, string indent, bool last, params string[] access);
-    protected abstract string GenerateGetterAndSetter(Field field, string indent, bool x, params string[] access);
-    protected abstract string GenerateGetterAndSetterWithBody(Field field, string indent, string getBody, string setBody, bool f, int offset, params string[] access);
+    protected abstract string GenerateGetterAndSetter(Field field, string indent, bool last, params string[] access);
+    protected abstract string GenerateGetterAndSetterWithBody(Field field, string indent, string getBody, string setBody, bool withField, int offset, params string[] access);
 
     protected abstract string Internal {
       get;
@@ -302,7 +302,7 @@ namespace MetaDPTCompiler.Source.Writers {
     protected abstract string OneLinerFunc(string header, string statement, string indent, bool last, bool ret);
     protected abstract string Extends { get; }
     protected abstract string Implements { get; }
-    protected abstract string Override(string part1, string part2, string indent);
+    protected abstract string Override(string modifiers, string signature, string indent);
     protected abstract string BaseCall(string statement, string indent);
     protected abstract string ReturnThis(string header, string statement, string indent, bool last);
 
