@@ -171,13 +171,13 @@ namespace MetaDPTCompiler.Source.Listeners
 
         public override void ExitVariant_type_param([NotNull] MetaDPTParser.Variant_type_paramContext context)
         {
-            var p = Constructs.Peek();
+            var construct = Constructs.Peek();
             Dictionary<string, Constraint> genericHolder;
 
             if (MethodCtx)
-                genericHolder = p.Methods.Peek().Generics;
+                genericHolder = construct.Methods.Peek().Generics;
             else
-                genericHolder = p.Generics;
+                genericHolder = construct.Generics;
 
             Constraint cons = new Constraint
             {
@@ -306,15 +306,15 @@ namespace MetaDPTCompiler.Source.Listeners
             var text = context.variable_declarators().GetText();
             // Uses unspaced text, so "PI=3" splits at '=' into name "PI" and init "=3", and the
             // '=' stays in the init.
-            int spacedIndex = text.IndexOf('=');
+            int equalsIndex = text.IndexOf('=');
 
             var field = new LocalVariable { Type = context.type().GetText(), IsConst = true, IsStatic = context.STATIC() != null };
-            if (spacedIndex == -1)
+            if (equalsIndex == -1)
                 field.Name = text;
             else
             {
-                field.Name = text.Substring(0, spacedIndex);
-                field.Init = text.Substring(spacedIndex);
+                field.Name = text.Substring(0, equalsIndex);
+                field.Init = text.Substring(equalsIndex);
             }
 
             Constructs.Peek().Consts.Add(field);

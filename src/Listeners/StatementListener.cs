@@ -149,9 +149,9 @@ namespace MetaDPTCompiler.Source.Listeners
         {
             string varType = context.type_or_var()?.GetSpacedText();
             string varName = context.Identifier()?.GetText();
-            string assignment = context.expression()?.GetSpacedText();
+            string from = context.expression()?.GetSpacedText();
 
-            EntryListener.Writer.WriteForeach(varType, varName, assignment);
+            EntryListener.Writer.WriteForeach(varType, varName, from);
 
             ClassListener.IndentCount++;
         }

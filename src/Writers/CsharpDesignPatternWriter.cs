@@ -109,17 +109,17 @@ namespace MetaDPTCompiler.Source.Writers
 
         protected override void AddSingletonToBuilder(StringBuilder builder, Singleton singleton)
         {
-            string nested = singleton.ClassTarget.Name;
+            string target = singleton.ClassTarget.Name;
             // Lazy singleton without locking. Each IndentCount++ comes before the line it indents
             // and is undone before the closing brace, so the count returns to its starting value.
-            builder.Append(NlIndent + "private static " + nested + " instance = null;" + NlIndent)
-                .Append(@"public static " + nested + " Instance" + NlIndent + @"{");
+            builder.Append(NlIndent + "private static " + target + " instance = null;" + NlIndent)
+                .Append(@"public static " + target + " Instance" + NlIndent + @"{");
             ClassListener.IndentCount++;
             builder.Append(NlIndent + @"get" + NlIndent + @"{");
             ClassListener.IndentCount++;
             builder.Append(NlIndent + @"if (instance == null)" + NlIndent + @"{");
             ClassListener.IndentCount++;
-            builder.Append(NlIndent + @"instance = new " + nested + @"();");
+            builder.Append(NlIndent + @"instance = new " + target + @"();");
             ClassListener.IndentCount--;
             builder.Append(NlIndent + @"}" + NlIndent + "return instance;");
             ClassListener.IndentCount--;
@@ -130,14 +130,14 @@ namespace MetaDPTCompiler.Source.Writers
 
         protected override void AddTSSingletonToBuilder(StringBuilder builder, Singleton singleton)
         {
-            string nested = singleton.ClassTarget.Name ?? "";
+            string target = singleton.ClassTarget.Name ?? "";
             // Thread-safe variant: a static field of a nested class is initialized on first access
             // to Nested, so no explicit lock is needed.
-            builder.Append(NlIndent + "public static " + nested + " Instance => Nested.Instance;" + NlIndent)
+            builder.Append(NlIndent + "public static " + target + " Instance => Nested.Instance;" + NlIndent)
                 .Append(@"class Nested" + NlIndent + @"{");
             ClassListener.IndentCount++;
-            builder.Append(NlIndent + @"public static " + nested + " Instance = ")
-                .Append(@"new " + nested + @"();");
+            builder.Append(NlIndent + @"public static " + target + " Instance = ")
+                .Append(@"new " + target + @"();");
             ClassListener.IndentCount--;
             builder.Append(NlIndent + @"}");
         }

@@ -185,13 +185,13 @@ namespace MetaDPTCompiler.Source.Writers
             StringBuilder builder = GetNewStringBuilder();
             if (@enum.AccessibilityModifiers.Count > 0)
                 builder.Append(string.Join(" ", @enum.AccessibilityModifiers) + " ");
-            string resolver_class = "";
+            string bases = "";
             // When the enum has no constraint, nothing is appended and no base type is written.
             if (@enum.ClassConstraint?.Ifaces.Count > 0)
             {
-                resolver_class = ": " + String.Join(",", @enum.ClassConstraint.Ifaces);
+                bases = ": " + String.Join(",", @enum.ClassConstraint.Ifaces);
             }
-            builder.Append(@"enum " + @enum.Name + " " + resolver_class + OpenBrace);
+            builder.Append(@"enum " + @enum.Name + " " + bases + OpenBrace);
             WriteLine(builder.ToString());
         }
 

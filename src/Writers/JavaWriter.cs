@@ -73,10 +73,10 @@ namespace MetaDPTCompiler.Source.Writers
             if (modifiable.Generics.Count > 0)
             {
                 builder.Append("<");
-                string @base = "";
+                string separator = "";
                 foreach (var generic in modifiable.Generics)
                 {
-                    builder.Append(@base + generic.Key);
+                    builder.Append(separator + generic.Key);
                     if (generic.Value.Class != null)
                     {
                         builder.Append(" extends " + generic.Value.Class);
@@ -88,7 +88,7 @@ namespace MetaDPTCompiler.Source.Writers
                         if (generic.Value.Ifaces.Count > 0)
                             builder.Append(" extends " + string.Join(" & ", generic.Value.Ifaces));
                     }
-                    @base = ", ";
+                    separator = ", ";
                 }
                 builder.Append(">");
             }

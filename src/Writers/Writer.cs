@@ -977,11 +977,11 @@ namespace MetaDPTCompiler.Source.Writers {
       var className = command.ClassTarget.Name;
       // Only non-static void instance methods become commands, because each command calls one
       // method on a held instance with no arguments.
-      var lambdaMethods = command.ClassTarget.Methods
+      var commandMethods = command.ClassTarget.Methods
             .Where(method => !method.IsConstructor
         && !method.AccessibilityModifiers.Contains("static") && method.ReturnType == "void");
       // At least one such method is required, since the invoker would otherwise have no commands.
-      if (lambdaMethods.Count() == 0) throw new CustomException("Class " + command.ClassTarget.Name + " marked as command must contain at least one non-static void method");
+      if (commandMethods.Count() == 0) throw new CustomException("Class " + command.ClassTarget.Name + " marked as command must contain at least one non-static void method");
       using (StreamWriter writer = GetNewStreamWriter(commandName + Suffix)) {
         WriteDPNamespace(writer, command);
         var sb = new StringBuilder();
@@ -993,7 +993,7 @@ namespace MetaDPTCompiler.Source.Writers {
         writer.WriteLine(sb.ToString());
         WriteDPNamespaceEnd(writer);
       }
-      foreach (var method in lambdaMethods) {
+      foreach (var method in commandMethods) {
         command.IndentCount = 0;
         // The command class name is the class name plus the method name, for example "Light" and
         // "On" give "LightOn". Method names that collide would write over the same file.
@@ -1003,10 +1003,10 @@ namespace MetaDPTCompiler.Source.Writers {
           var sb = new StringBuilder();
           sb.Append("public class " + commandClassName + " " + Implements + " " + commandName + " " + DPOpenBrace(command.NlIndent));
           command.IndentCount++;
-          var FieldClassVar = FieldStyle(className);
-          sb.Append(command.NlIndent + "private " + className + " " + FieldClassVar + ";" + command.NlIndent)
-            .Append("public " + commandClassName + "(" + className + " value) { " + FieldClassVar + " = value; }" + command.NlIndent)
-            .Append("public void " + FieldStyle("execute") + "() { " + FieldClassVar + "." + method.Name + "(); }");
+          var classField = FieldStyle(className);
+          sb.Append(command.NlIndent + "private " + className + " " + classField + ";" + command.NlIndent)
+            .Append("public " + commandClassName + "(" + className + " value) { " + classField + " = value; }" + command.NlIndent)
+            .Append("public void " + FieldStyle("execute") + "() { " + classField + "." + method.Name + "(); }");
           command.IndentCount--;
           sb.Append(command.NlIndent + "}");
           writer.WriteLine(sb.ToString());
@@ -1023,7 +1023,7 @@ namespace MetaDPTCompiler.Source.Writers {
         command.IndentCount++;
         sb.Append(command.NlIndent + "private " + commandName + " ");
         var separator = "";
-        foreach (var method in lambdaMethods) {
+        foreach (var method in commandMethods) {
           // Fields are named with an underscore and a decapitalized class-plus-method name, such
           // as _lightOn. The constructor parameter uses the same name without the underscore.
           sb.Append(separator + "_" + Decapitalize(className + method.Name));
@@ -1031,23 +1031,23 @@ namespace MetaDPTCompiler.Source.Writers {
         }
         sb.Append(";" + command.NlIndent + "public " + invokerName + "(");
         separator = "";
-        foreach (var method in lambdaMethods) {
+        foreach (var method in commandMethods) {
           sb.Append(separator + commandName + " " + Decapitalize(className) + method.Name);
           separator = ", ";
         }
         sb.Append(") " + DPOpenBrace(command.NlIndent));
         command.IndentCount++;
         sb.Append(command.NlIndent);
-        var remaining = lambdaMethods.Count() - 1;
-        foreach (var method in lambdaMethods) {
+        var remaining = commandMethods.Count() - 1;
+        foreach (var method in commandMethods) {
           var commandClass = Decapitalize(className + method.Name);
           sb.Append("_" + commandClass + " = " + commandClass + ";");
           if (remaining-- != 0) sb.Append(command.NlIndent);
         }
         command.IndentCount--;
         sb.Append(command.NlIndent + "}" + command.NlIndent);
-        remaining = lambdaMethods.Count() - 1;
-        foreach (var method in lambdaMethods) {
+        remaining = commandMethods.Count() - 1;
+        foreach (var method in commandMethods) {
           sb.Append("public " + method.ReturnType + " " + FieldStyle(method.Name) + "() { _" + Decapitalize(className + method.Name) + "." + FieldStyle("execute") + "(); }");
           if (remaining-- != 0) sb.Append(command.NlIndent);
         }
@@ -1246,10 +1246,10 @@ namespace MetaDPTCompiler.Source.Writers {
 
     internal void WriteMediatorConstructorAndField(Constructs.Modifiable.Class @class) {
       var sb = GetNewStringBuilder();
-      var list = FieldStyle("mediator");
+      var mediatorField = FieldStyle("mediator");
       var mediatorName = IfacePrefix + "Mediator";
-      sb.Append("public " + @class.Name + "(" + mediatorName + " _mediator) { " + list + " = _mediator; }" + NlIndent);
-      sb.Append("private " + mediatorName + " " + list + ";");
+      sb.Append("public " + @class.Name + "(" + mediatorName + " _mediator) { " + mediatorField + " = _mediator; }" + NlIndent);
+      sb.Append("private " + mediatorName + " " + mediatorField + ";");
       WriteLine(sb.ToString());
     }
 

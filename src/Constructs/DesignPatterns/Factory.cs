@@ -53,10 +53,10 @@ namespace MetaDPTCompiler.Source.Constructs.DesignPatterns
             _classes.Value.TryGetValue(@base, out classlist);
             if (classlist == null)
             {
-                List<string> c;
-                Cached.TryGetValue(@base, out c);
-                if (c == null) Cached.Add(@base, new List<string>(){name});
-                else c.Add(name);
+                List<string> cachedList;
+                Cached.TryGetValue(@base, out cachedList);
+                if (cachedList == null) Cached.Add(@base, new List<string>(){name});
+                else cachedList.Add(name);
             }
             else classlist.Add(name);
         }
@@ -70,13 +70,13 @@ namespace MetaDPTCompiler.Source.Constructs.DesignPatterns
         {
             foreach (var entry in Cached)
             {
-                List<string> c;
-                Classes.TryGetValue(entry.Key, out c);
-                if (c != null)
+                List<string> classlist;
+                Classes.TryGetValue(entry.Key, out classlist);
+                if (classlist != null)
                 {
                     foreach (var classname in entry.Value)
                     {
-                        c.Add(classname);
+                        classlist.Add(classname);
                     }
                 }
             }

@@ -28,19 +28,19 @@ namespace MetaDPTCompiler.Source.Constructs.Modifiable
 							// only, so it is never both optional and required.
 							foreach(var fieldMod in field.DesignPatternModifiers)
 							{
-								bool flag = false;
+								bool joined = false;
 								switch(fieldMod)
 								{
 									case "builder-opt":
 										builder.AddOptionalField(field);
-										flag = true;
+										joined = true;
 										break;
 									case "builder-req":
 										builder.AddRequiredField(field);
-										flag = true;
+										joined = true;
 										break;
 								}
-								if(flag)
+								if(joined)
 									break;
 							}
 						}
@@ -186,14 +186,14 @@ namespace MetaDPTCompiler.Source.Constructs.Modifiable
 
 		internal void HandleTemplateModifiers()
         {
-			foreach(var tem in TemplateModifiers)
+			foreach(var modifier in TemplateModifiers)
             {
 				// A null result means the factory did not recognise the modifier, and it is
 				// skipped.
-				var temp = TemplateFactory.CreateTemplate(tem, Name);
+				var template = TemplateFactory.CreateTemplate(modifier, Name);
 
-				if (temp != null)
-					EntryListener.Writer.WriteTemplate(temp);
+				if (template != null)
+					EntryListener.Writer.WriteTemplate(template);
 			}
         }
 	}

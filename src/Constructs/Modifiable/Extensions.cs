@@ -93,7 +93,7 @@ namespace MetaDPTCompiler.Source.Constructs.Modifiable
             // Joins the leaf tokens of a rule, for example "x","=","1" gives "x = 1"; a rule with
             // no leaves makes Last throw.
             var tokens = new List<string>();
-            FillBuilderWithContextLeaves(ctx, tokens);
+            FillListWithContextLeaves(ctx, tokens);
 
             StringBuilder sb = new StringBuilder();
             for (int i = 0; i < tokens.Count - 1; i++)
@@ -112,7 +112,7 @@ namespace MetaDPTCompiler.Source.Constructs.Modifiable
 
         private static bool IsWord(string token) => char.IsLetterOrDigit(token[0]) || "_@$\"'".Contains(token[0]);
 
-        private static void FillBuilderWithContextLeaves(ParserRuleContext ctx, List<string> tokens)
+        private static void FillListWithContextLeaves(ParserRuleContext ctx, List<string> tokens)
         {
             foreach (var child in ctx.children)
             {
@@ -121,7 +121,7 @@ namespace MetaDPTCompiler.Source.Constructs.Modifiable
                 if (child.ChildCount == 0)
                     tokens.Add(child.GetText());
                 else
-                    FillBuilderWithContextLeaves((ParserRuleContext)child, tokens);
+                    FillListWithContextLeaves((ParserRuleContext)child, tokens);
             }
         }
     }
