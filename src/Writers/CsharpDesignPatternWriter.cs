@@ -42,7 +42,7 @@ namespace MetaDPTCompiler.Source.Writers
         protected override string GenerateField(Field field, string indent, bool last, params string[] access)
         {
             return access[0] + field.Type + " " + FieldStyle(field.Name) + ";" +
-                (last ? "" : System.Environment.NewLine + (last ? "" : indent));
+                (last ? "" : System.Environment.NewLine + indent);
         }
 
         protected override string GenerateGetter(Field field, string indent, bool last, params string[] access)
@@ -51,13 +51,13 @@ namespace MetaDPTCompiler.Source.Writers
             // dropped, because C# rejects an accessor modifier equal to the property's.
             if (access[0] == access[1]) access[1] = "";
             return access[0] + field.Type + " " + FieldStyle(field.Name) + " { " + access[1] + "get; }" +
-                (last ? "" : System.Environment.NewLine + (last ? "" : indent));
+                (last ? "" : System.Environment.NewLine + indent);
         }
         protected override string GenerateSetter(Field field, string indent, bool last, params string[] access)
         {
             if (access[0] == access[1]) access[1] = "";
             return access[0] + field.Type + " " + FieldStyle(field.Name) + " { " + access[1] + "set; }" +
-                (last ? "" : System.Environment.NewLine + (last ? "" : indent));
+                (last ? "" : System.Environment.NewLine + indent);
         }
         protected override string GenerateGetterAndSetter(Field field, string indent, bool last, params string[] access)
         {

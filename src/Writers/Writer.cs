@@ -441,7 +441,7 @@ namespace MetaDPTCompiler.Source.Writers {
             + BaseCall("builder", builder.Indent) + builder.NlIndent)
           .Append(builder.NlIndent)
           .Append(
-            "/* " + "Here implement own methods to build something e.g." + builder.NlIndent)
+            "/* Here implement own methods to build something e.g." + builder.NlIndent)
           .Append(
             "public " + builder.ClassTarget.Name + "Director " + FieldStyle("Build") 
             + "Product1()" + DPOpenBrace(builder.NlIndent));
@@ -868,7 +868,7 @@ namespace MetaDPTCompiler.Source.Writers {
             decorator.IndentCount++;
             var instance = FieldStyle("instance");
             sb.Append(decorator.NlIndent + "private " + name + " " + instance + ";" + decorator.NlIndent
-              + "public " + className + "(" + name + " arg) { " + instance + " = arg; }" + decorator.NlIndent + "");
+              + "public " + className + "(" + name + " arg) { " + instance + " = arg; }" + decorator.NlIndent);
             sb.Append(Override("public ", decorateMethod.ReturnType + " " + decorateMethod.Name
                 + decorateMethod.Parameters.ToWrite(), decorator.Indent) + DPOpenBrace(decorator.NlIndent));
             decorator.IndentCount++;
@@ -1174,7 +1174,7 @@ namespace MetaDPTCompiler.Source.Writers {
         sb.Append("public class ObserverExample " + Implements + " " + observerName+" "
           + DPOpenBrace(observer.NlIndent));
         observer.IndentCount++;
-        sb.Append(observer.NlIndent).Append("");
+        sb.Append(observer.NlIndent);
           foreach (var item in observer.ObservableFields) {
           sb.Append("private " + item.Type + " " + item.Name + ";" + observer.NlIndent);
         }
